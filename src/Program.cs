@@ -1,0 +1,16 @@
+using System;
+
+namespace ReallyScary3
+{
+    public static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            using (var game = new Game1())
+            {
+                game.Run();
+            }
+        }
+    }
+}
