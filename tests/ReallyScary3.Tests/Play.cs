@@ -151,6 +151,15 @@ namespace ReallyScary3.Tests
             frames(1);
         }
 
+        /// <summary>Holds the left stick at x, y until the condition holds, then centres it.</summary>
+        public void stick_until(float x, float y, Func<bool> condition, int max, string what)
+        {
+            pad.set_stick(x, y);
+            until(condition, max, what);
+            pad.set_stick(0, 0);
+            frames(1);
+        }
+
         /// <summary>Runs frames until the condition holds; fails after max frames.</summary>
         public void until(Func<bool> condition, int max, string what)
         {
