@@ -3054,6 +3054,7 @@ namespace ReallyScary3
                                 }
                                 else if (current_scene == 1 && my_camera.Contains("wolf"))
                                 {
+                                    door_trigger = 0;
                                     black_screen = true;
                                     black_time = 7;
                                     // The bedroom death replays the bedroom, not the whole scene.

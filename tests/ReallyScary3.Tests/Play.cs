@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using Microsoft.Xna.Framework;
@@ -23,6 +24,7 @@ namespace ReallyScary3.Tests
         readonly SemaphoreSlim game_turn = new SemaphoreSlim(0);
         readonly SemaphoreSlim script_turn = new SemaphoreSlim(0);
         static VirtualPad shared_pad;
+        static readonly List<Play> stopped_games = new List<Play>();
         public VirtualPad pad;
         Exception crash;
         bool finished;
@@ -54,9 +56,10 @@ namespace ReallyScary3.Tests
             {
                 try
                 {
-                    // Not disposed: quitting SDL and starting it again in one process crashes
-                    // Mesa's GLX, so each game leaves SDL running for the next.
+                    // Neither disposed nor finalized: quitting SDL and starting it again in one
+                    // process crashes Mesa's GLX, so each game stays, with SDL, for the next.
                     game = new Play();
+                    stopped_games.Add(game);
                     game.current_scene = scene;
                     if (shared_pad == null)
                     {
