@@ -1007,7 +1007,7 @@ namespace ReallyScary3
                                             circle = false;
                                             left_right = false;
                                             camera_index = 0;
-                                            for (int i = 16; i < 19; i++)
+                                            for (int i = 15; i < 19; i++)
                                             {
                                                 _contentLoader.camera_shots.Add(i);
                                             }
@@ -3088,6 +3088,7 @@ namespace ReallyScary3
                                 }
                                 else if (current_scene == 3 && my_camera.Contains("axe"))
                                 {
+                                    door_trigger = 0;
                                     red_screen = 0;
                                     screen_shake = false;
                                     black_screen = true;
