@@ -2838,8 +2838,8 @@ namespace ReallyScary3
                                                 door_trigger = 600;
                                             }
                                         }
-                                        // First ambush. val 0..111 steps shots 75..88, eight
-                                        // frames each, and val 112 kills. A hit before val 130
+                                        // First ambush. val 0..127 steps shots 75..90, eight
+                                        // frames each, and val 128 kills. A hit before val 130
                                         // jumps to 1200, the retreat. val 0..70 walks shots
                                         // 91..99, and at 71 it resets and counts the hide.
                                         if (door_trigger >= 1000 && door_trigger < 1400)
@@ -2852,7 +2852,7 @@ namespace ReallyScary3
                                                 {
                                                     _contentLoader.sounds[4].Play();
                                                 }
-                                                if (val >= 112)
+                                                if (val >= 128)
                                                 {
                                                     change_camera = true;
                                                     my_camera = "wolfkill3";
