@@ -1758,7 +1758,7 @@ namespace ReallyScary3
                                             }
                                             _contentLoader.camera_shots.Add(33);
                                             _contentLoader.camera_shots.Add(33);
-                                            for (int i = 35; i < 40; i++)
+                                            for (int i = 34; i < 40; i++)
                                             {
                                                 _contentLoader.camera_shots.Add(i);
                                             }
