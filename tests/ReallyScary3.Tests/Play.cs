@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Media;
 using ReallyScary3.Stubs;
 using Xunit;
 
@@ -97,6 +98,8 @@ namespace ReallyScary3.Tests
                     game.pad.set_button(button, false);
                 }
                 game.pad.set_stick(0, 0);
+                // A song set to repeat would otherwise play on into the next test's game.
+                MediaPlayer.Stop();
             }
         }
 
@@ -174,6 +177,18 @@ namespace ReallyScary3.Tests
                 }
                 frames(1);
             }
+        }
+
+        /// <summary>Waits until the wait_input_time lock is over.</summary>
+        public void wait_lock()
+        {
+            until(() => read<int>("wait_input_time") == 0, 300, "the input lock");
+        }
+
+        /// <summary>Waits until the timed decision is answered or runs out.</summary>
+        public void wait_decision()
+        {
+            until(() => read<int>("make_decision_timer") == 0, 500, "the decision");
         }
 
         public void camera(string name, int max = 3000)

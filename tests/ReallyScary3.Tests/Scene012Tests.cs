@@ -14,16 +14,6 @@ namespace ReallyScary3.Tests
             game.stick_until(-1, 0, () => game.read<int>("door_trigger") == stage + 1, 200, "door_trigger " + (stage + 1));
         }
 
-        static void wait_lock(Play game)
-        {
-            game.until(() => game.read<int>("wait_input_time") == 0, 300, "the input lock");
-        }
-
-        static void wait_decision(Play game)
-        {
-            game.until(() => game.read<int>("make_decision_timer") == 0, 500, "the decision");
-        }
-
         [Fact]
         public void scene_0_plays_from_wait_stove_to_scene_1()
         {
@@ -35,33 +25,33 @@ namespace ReallyScary3.Tests
                 game.camera("egg_wait");
                 game.press(Buttons.X, 12);
                 game.camera("egg_hover");
-                wait_lock(game);
+                game.wait_lock();
                 look_at_door_and_back(game, 1);
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(1, 0, () => game.read<int>("door_trigger") == 3, 200, "the first knock decision");
                 game.press(Buttons.A, 12);
-                wait_decision(game);
+                game.wait_decision();
                 game.stick_until(-1, 0, () => game.read<int>("door_trigger") == 4, 200, "door_trigger 4");
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(1, 0, () => game.read<int>("door_trigger") == 5, 200, "the second knock decision");
                 game.press(Buttons.X, 12);
-                wait_decision(game);
+                game.wait_decision();
                 game.stick_until(-1, 0, () => game.read<int>("door_trigger") == 6, 200, "door_trigger 6");
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(1, 0, () => game.read<int>("door_trigger") == 7, 200, "the knife option");
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(-1, 0, () => game.camera_index == 2, 200, "view 2");
                 game.press(Buttons.X, 12);
                 game.camera("get_knife", 10);
                 game.camera("kitchen", 400);
-                wait_lock(game);
+                game.wait_lock();
                 look_at_door_and_back(game, 1);
                 look_at_door_and_back(game, 3);
                 game.stick_until(1, 0, () => game.read<int>("door_trigger") == 5, 200, "the kitchen's exit");
                 game.stick_until(-1, 0, () => game.camera_index == 0, 200, "view 0");
                 game.stick_until(0, 1, () => game.my_camera == "to_front", 100, "forward to the front door");
                 game.camera("wait_stuck", 400);
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(-1, 0, () => game.my_camera == "to_enemy", 100, "to_enemy");
                 game.camera("wait_enemy", 400);
                 game.press(Buttons.A, 12);
@@ -96,9 +86,9 @@ namespace ReallyScary3.Tests
                 Assert.Equal(2, game.read<int>("wait_input_time"));
                 game.stick(1, 0, 60);
                 Assert.Equal(0, game.camera_index);
-                wait_lock(game);
+                game.wait_lock();
                 look_at_door_and_back(game, 1);
-                wait_lock(game);
+                game.wait_lock();
 
                 // An answered decision: an empty slot's button is ignored, A flashes its line for
                 // 50 frames, then every slot clears.
@@ -119,10 +109,10 @@ namespace ReallyScary3.Tests
 
                 // A decision left alone runs out after 400 frames and clears.
                 game.stick_until(-1, 0, () => game.read<int>("door_trigger") == 4, 200, "door_trigger 4");
-                wait_lock(game);
+                game.wait_lock();
                 game.stick_until(1, 0, () => game.read<int>("make_decision_timer") > 0, 200, "the second knock decision");
                 int start = game.frame;
-                wait_decision(game);
+                game.wait_decision();
                 Assert.InRange(game.frame - start, 398, 401);
                 Assert.Equal(0, game.read<int>("flash_decision"));
                 Assert.All(lines, line => Assert.Equal("", line));
@@ -140,10 +130,10 @@ namespace ReallyScary3.Tests
         static void bedroom_stages(Play game)
         {
             game.stick_until(1, 0, () => game.read<int>("door_trigger") == 201, 400, "the door stage");
-            wait_lock(game);
+            game.wait_lock();
             game.until(() => game.read<int>("door_trigger") == 400, 400, "the mirror stage");
             game.stick_until(-1, 0, () => game.read<int>("door_trigger") == 401, 100, "the mirror");
-            wait_lock(game);
+            game.wait_lock();
         }
 
         [Fact]

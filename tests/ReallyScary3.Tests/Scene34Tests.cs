@@ -60,7 +60,7 @@ namespace ReallyScary3.Tests
                 Assert.Equal(3, game.looking_at);
                 Assert.True(game.read<int>("make_decision_timer") > 0);
                 game.press(Buttons.A);
-                game.until(() => game.read<int>("make_decision_timer") == 0, 100, "the decision");
+                game.wait_decision();
 
                 game.stick_until(-1, 0, () => game.camera_index == 0, 40, "view 0 of the office");
                 game.press(Buttons.A);

@@ -33,7 +33,7 @@ namespace ReallyScary3.Tests
                 game.camera("floorwait", 1500);
                 Assert.True(game.read<int>("make_decision_timer") > 0);
                 game.press(Buttons.A, 15);
-                game.until(() => game.read<int>("make_decision_timer") == 0, 200, "the decision's flash");
+                game.wait_decision();
                 game.stick_until(0, 1, () => game.my_camera == "floortodoor", 100, "floortodoor");
                 game.camera("bedroomloop", 300);
                 Assert.Equal(3, game.read<int>("wolf_hide"));

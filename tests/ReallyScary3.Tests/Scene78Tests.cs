@@ -10,9 +10,17 @@ namespace ReallyScary3.Tests
 {
     public class Scene78Tests
     {
-        static void wait_input(Play game)
+        /// <summary>From the title: the waitroom, forward to the table, A, and candle1 once its lock is over.</summary>
+        static void to_the_first_candle(Play game)
         {
-            game.until(() => game.read<int>("wait_input_time") == 0, 300, "the input lock");
+            game.start();
+            Assert.Equal("waitroom", game.my_camera);
+            game.stick_until(0, 1, () => game.my_camera == "table", 600, "the table");
+            game.camera("table");
+            game.press(Buttons.A);
+            Assert.Equal("tocandle1", game.my_camera);
+            game.camera("candle1", 300);
+            game.wait_lock();
         }
 
         [Fact]
@@ -20,19 +28,11 @@ namespace ReallyScary3.Tests
         {
             Play.run(game =>
             {
-                game.start();
-                game.camera("waitroom");
-                game.stick_until(0, 1, () => game.my_camera == "table", 600, "the table");
-                game.camera("table");
-
-                game.press(Buttons.A);
-                Assert.Equal("tocandle1", game.my_camera);
-                game.camera("candle1", 300);
-                wait_input(game);
+                to_the_first_candle(game);
                 game.press(Buttons.B);
                 Assert.Equal("tocandle2", game.my_camera);
                 game.camera("candle2", 300);
-                wait_input(game);
+                game.wait_lock();
                 game.press(Buttons.A);
                 Assert.Equal("tocandle3", game.my_camera);
                 game.camera("rightdoor", 400);
@@ -49,14 +49,7 @@ namespace ReallyScary3.Tests
         {
             Play.run(game =>
             {
-                game.start();
-                game.camera("waitroom");
-                game.stick_until(0, 1, () => game.my_camera == "table", 600, "the table");
-                game.camera("table");
-                game.press(Buttons.A);
-                game.camera("candle1", 300);
-                wait_input(game);
-
+                to_the_first_candle(game);
                 game.press(Buttons.A);
                 Assert.Equal("todoordeath", game.my_camera);
                 game.camera("doordeath", 300);
@@ -122,14 +115,14 @@ namespace ReallyScary3.Tests
                 game.press(Buttons.X);
                 Assert.Equal("cracking_egg", game.my_camera);
                 game.camera("egg_hover", 300);
-                wait_input(game);
+                game.wait_lock();
 
                 game.stick_until(1, 0, () => game.camera_index == 4, 120, "view 4");
                 Assert.Equal(1, game.read<int>("door_trigger"));
                 game.stick_until(-1, 0, () => game.camera_index == 0, 120, "view 0");
                 Assert.Equal(2, game.read<int>("door_trigger"));
                 Assert.Equal(2, game.read<int>("wait_input_time"));
-                wait_input(game);
+                game.wait_lock();
                 game.stick_until(1, 0, () => game.camera_index == 4, 120, "view 4");
                 Assert.Equal(3, game.read<int>("door_trigger"));
                 Assert.InRange(game.read<int>("make_decision_timer"), 390, 400);
@@ -167,7 +160,7 @@ namespace ReallyScary3.Tests
                     game.until(() => plays == 2 && MediaPlayer.State == MediaState.Playing, 120, "the song to repeat");
                     Assert.Same(giggle, MediaPlayer.Queue.ActiveSong);
 
-                    wait_input(game);
+                    game.wait_lock();
                     game.stick_until(-1, 0, () => game.camera_index == 0, 120, "view 0");
                     game.until(() => game.read<int>("door_trigger") == 800, 600, "the wolf");
                     game.stick_until(1, 0, () => game.read<bool>("frozen"), 120, "the wolf in view");
