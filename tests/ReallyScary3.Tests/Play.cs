@@ -179,6 +179,28 @@ namespace ReallyScary3.Tests
             }
         }
 
+        /// <summary>
+        /// Runs frames while my_camera is name, and returns the shots it showed, in order, each run
+        /// of one shot once.
+        /// </summary>
+        public List<int> shots_while(string name, int max)
+        {
+            var shown = new List<int>();
+            until(() =>
+            {
+                if (my_camera != name)
+                {
+                    return true;
+                }
+                if (!change_camera && (shown.Count == 0 || shown[shown.Count - 1] != looking_at))
+                {
+                    shown.Add(looking_at);
+                }
+                return false;
+            }, max, "the end of " + name);
+            return shown;
+        }
+
         /// <summary>Waits until the wait_input_time lock is over.</summary>
         public void wait_lock()
         {

@@ -66,15 +66,8 @@ namespace ReallyScary3.Tests
                 game.press(Buttons.A);
                 Assert.Equal("to_paper", game.my_camera);
                 // officedesk/desk1 is texture 15, the first after grabaxe1-10 (5-14).
-                var shown = new List<int>();
-                game.until(() =>
-                {
-                    if (game.my_camera == "to_paper" && !game.change_camera && (shown.Count == 0 || shown[shown.Count - 1] != game.looking_at))
-                    {
-                        shown.Add(game.looking_at);
-                    }
-                    return game.my_camera == "paper_wait";
-                }, 100, "paper_wait");
+                List<int> shown = game.shots_while("to_paper", 100);
+                Assert.Equal("paper_wait", game.my_camera);
                 Assert.Equal(new[] { 15, 16, 17, 18 }, shown);
                 Assert.False(game.read<bool>("has_axe"));
 

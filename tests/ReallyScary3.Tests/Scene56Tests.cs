@@ -105,16 +105,8 @@ namespace ReallyScary3.Tests
                 game.stick_until(0, 1, () => game.my_camera == "tohall", 100, "tohall");
                 game.camera("hall", 200);
                 game.stick_until(-1, 0, () => game.camera_index == 0, 200, "hall view 0");
-                List<int> shown = new List<int> { game.looking_at };
-                while (game.my_camera != "wolfkill3" || game.change_camera)
-                {
-                    Assert.True(shown.Count < 200, "no kill after 200 frames of the ambush");
-                    game.frames(1);
-                    if (game.looking_at != shown[shown.Count - 1])
-                    {
-                        shown.Add(game.looking_at);
-                    }
-                }
+                List<int> shown = game.shots_while("hall", 200);
+                game.camera("wolfkill3", 5);
                 Assert.Equal(Enumerable.Range(75, 16), shown);
                 Assert.Equal(90, game.looking_at);
                 Assert.True(game.read<bool>("wolf_dead"));

@@ -78,19 +78,7 @@ namespace ReallyScary3.Tests
                 game.camera("ward1");
                 game.press(Buttons.A);
                 game.camera("ward2");
-                List<int> seen = new List<int>();
-                game.until(() =>
-                {
-                    if (game.my_camera != "ward2")
-                    {
-                        return true;
-                    }
-                    if (seen.Count == 0 || seen[seen.Count - 1] != game.looking_at)
-                    {
-                        seen.Add(game.looking_at);
-                    }
-                    return false;
-                }, 3000, "the end of ward2");
+                List<int> seen = game.shots_while("ward2", 3000);
                 Assert.Equal(expected, seen);
                 Assert.Equal("dead", game.my_camera);
 
