@@ -14,6 +14,17 @@ namespace ReallyScary3.Tests
             game.stick_until(-1, 0, () => game.read<int>("door_trigger") == stage + 1, 200, "door_trigger " + (stage + 1));
         }
 
+        /// <summary>From wait_stove: A to the egg, X cracks it, and egg_hover with its knocks.</summary>
+        internal static void crack_the_egg(Play game)
+        {
+            game.press(Buttons.A);
+            Assert.Equal("to_egg_wait", game.my_camera);
+            game.camera("egg_wait", 300);
+            game.press(Buttons.X);
+            Assert.Equal("cracking_egg", game.my_camera);
+            game.camera("egg_hover", 300);
+        }
+
         [Fact]
         public void scene_0_plays_from_wait_stove_to_scene_1()
         {
@@ -21,10 +32,7 @@ namespace ReallyScary3.Tests
             {
                 game.start();
                 Assert.Equal("wait_stove", game.my_camera);
-                game.press(Buttons.A, 12);
-                game.camera("egg_wait");
-                game.press(Buttons.X, 12);
-                game.camera("egg_hover");
+                crack_the_egg(game);
                 game.wait_lock();
                 look_at_door_and_back(game, 1);
                 game.wait_lock();
@@ -78,10 +86,7 @@ namespace ReallyScary3.Tests
                 Assert.Equal("wait_stove", game.my_camera);
                 Assert.Equal(0, game.camera_index);
 
-                game.press(Buttons.A, 12);
-                game.camera("egg_wait");
-                game.press(Buttons.X, 12);
-                game.camera("egg_hover");
+                crack_the_egg(game);
                 // The two-second lock ignores the stick; once it ends the view pans.
                 Assert.Equal(2, game.read<int>("wait_input_time"));
                 game.stick(1, 0, 60);

@@ -97,12 +97,7 @@ namespace ReallyScary3.Tests
                 game.scene(0);
                 Assert.Equal("wait_stove", game.black_target);
                 game.camera("wait_stove", 600);
-                game.press(Buttons.A);
-                Assert.Equal("to_egg_wait", game.my_camera);
-                game.camera("egg_wait", 300);
-                game.press(Buttons.X);
-                Assert.Equal("cracking_egg", game.my_camera);
-                game.camera("egg_hover", 300);
+                Scene012Tests.crack_the_egg(game);
                 game.wait_lock();
 
                 game.stick_until(1, 0, () => game.camera_index == 4, 120, "view 4");
