@@ -190,11 +190,14 @@ namespace ReallyScary3
                 if (load_teddy_once == false)
                 {
 					// The loading-screen frames are loaded on a worker thread so the title screen
-					// keeps running. Draw only uses them once LoadingDone is set.
+					// keeps running. Draw only uses them once LoadingDone is set. Like the scene
+					// loader's, it is a background thread: it waits on the game's thread to make
+					// each texture, which stops when the window closes, and a foreground thread
+					// would then keep the program from ending.
 					new Thread(() =>
 					{
 						_loadteddy.Load(Content);
-					}).Start();
+					}) { IsBackground = true }.Start();
                     load_teddy_once = true;
                 }
 
@@ -235,7 +238,7 @@ namespace ReallyScary3
                             {
 								new Thread(() => {
 									_contentLoader.Load(Content, current_scene);
-								}).Start();
+								}) { IsBackground = true }.Start();
                                 load_once = false;
                             }
                             if (_contentLoader.LoadingDone)

@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input;
 using ReallyScary3.Stubs;
 using Xunit;
@@ -63,6 +67,41 @@ namespace ReallyScary3.Tests
                 game.frames(12);
                 second.set_button(Buttons.A, false);
                 Assert.Equal("to_egg_wait", game.my_camera);
+            });
+        }
+
+        /// <summary>Notes, for each asset it loads, whether the loading thread is a background one.</summary>
+        class ThreadRecordingContent : ContentManager
+        {
+            public readonly List<bool> background = new List<bool>();
+
+            public ThreadRecordingContent(IServiceProvider services) : base(services, "Content")
+            {
+            }
+
+            public override T Load<T>(string assetName)
+            {
+                lock (background)
+                {
+                    background.Add(Thread.CurrentThread.IsBackground);
+                }
+                return base.Load<T>(assetName);
+            }
+        }
+
+        [Fact]
+        public void the_teddy_and_the_scene_load_on_threads_that_a_closed_window_does_not_wait_for()
+        {
+            Play.run(game =>
+            {
+                // Set before the first frame, so that it serves both worker threads. Each waits
+                // on the game's thread to make its textures; once the window is closed nothing
+                // makes them, and a foreground thread would keep the program running for ever.
+                var content = new ThreadRecordingContent(game.Services);
+                game.Content = content;
+                game.start();
+                Assert.Equal(9 + 6 + 1 + 75, content.background.Count);
+                Assert.DoesNotContain(false, content.background);
             });
         }
 
