@@ -41,150 +41,115 @@ namespace ReallyScary3
             option.Clear();
             all_level_textures.Clear();
             songs.Clear();
-            Texture2D tx;
-            SoundEffect s;
-            Song song;
 
             // Each case appends in the order the scene plays its shots; inserting, removing or
             // reordering a loop shifts the index of every later frame and sound in that scene.
             switch (scene)
             {
                 case 0:
-                    s = content.Load<SoundEffect>("knocking");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("egg_crack");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("knife");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("give_it");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("cannotmove");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("blastoff");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("knocking"));
+                    sounds.Add(content.Load<SoundEffect>("egg_crack"));
+                    sounds.Add(content.Load<SoundEffect>("knife"));
+                    sounds.Add(content.Load<SoundEffect>("give_it"));
+                    sounds.Add(content.Load<SoundEffect>("cannotmove"));
+                    sounds.Add(content.Load<SoundEffect>("blastoff"));
 
-                    song = content.Load<Song>("scream1");
-                    songs.Add(song);
+                    songs.Add(content.Load<Song>("scream1"));
 
                     // Loop bounds are exclusive, so each loop loads frames 1 to bound minus one;
                     // here stove1 to stove17, 17 frames, taking indices 0 to 16.
                     for (int i = 1; i < 18; i++)
                     {
-                        tx = content.Load<Texture2D>("stove/stove" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("stove/stove" + i));
                     }
 
                     // Starts at index 17, right after the 17 stove frames, and adds 4 frames.
                     for (int i = 1; i < 5; i++)
                     {
-                        tx = content.Load<Texture2D>("stove_to_kitchen/stove_to_kitchen" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("stove_to_kitchen/stove_to_kitchen" + i));
                     }
 
                     for (int i = 1; i < 3; i++)
                     {
-                        tx = content.Load<Texture2D>("hallway/hallway" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("hallway/hallway" + i));
                     }
                     for (int i = 1; i < 15; i++)
                     {
-                        tx = content.Load<Texture2D>("to_knife/knife" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("to_knife/knife" + i));
                     }
                     for (int i = 1; i < 4; i++)
                     {
-                        tx = content.Load<Texture2D>("knife_to_kitchen/knife_to_kitchen" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("knife_to_kitchen/knife_to_kitchen" + i));
                     }
 
                     for (int i = 1; i < 5; i++)
                     {
-                        tx = content.Load<Texture2D>("kitchen/kitchen" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("kitchen/kitchen" + i));
                     }
                     for (int i = 1; i < 4; i++)
                     {
-                        tx = content.Load<Texture2D>("spasm/spasm" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("spasm/spasm" + i));
                     }
                     // Frames run1 to run28, the last 28 entries; scene 0 totals 17 + 4 + 2 + 14 +
                     // 3 + 4 + 3 + 28 = 75 textures.
                     for (int i = 1; i < 29; i++)
                     {
-                        tx = content.Load<Texture2D>("run/run" + i);
-                        all_level_textures.Add(tx );
+                        all_level_textures.Add(content.Load<Texture2D>("run/run" + i));
                      }
                     break;
                 case 1:
-                    s = content.Load<SoundEffect>("door_shut");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("surprise");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("scare");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("door_shut"));
+                    sounds.Add(content.Load<SoundEffect>("surprise"));
+                    sounds.Add(content.Load<SoundEffect>("scare"));
 
-                    song = content.Load<Song>("giggle_music");
-                    songs.Add(song);
+                    songs.Add(content.Load<Song>("giggle_music"));
 
                     // Scene 1 totals 5 + 4 + 4 + 5 + 21 + 10 + 10 = 59 textures.
                     for (int i = 1; i < 6; i++)
                     {
-                        tx = content.Load<Texture2D>("blankets/blankets" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("blankets/blankets" + i));
                     }
                     for (int i = 1; i < 5; i++)
                     {
-                        tx = content.Load<Texture2D>("bedroom/bedroom" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("bedroom/bedroom" + i));
                     }
                     // Same folder as the previous loop but a different name prefix, so these
                     // frames sit after bedroom4 in the list.
                     for (int i = 1; i < 5; i++)
                     {
-                        tx = content.Load<Texture2D>("bedroom/closedoor" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("bedroom/closedoor" + i));
                     }
                     for (int i = 1; i < 6; i++)
                     {
-                        tx = content.Load<Texture2D>("bedroom/mirror" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("bedroom/mirror" + i));
                     }
                     for (int i = 1; i < 22; i++)
                     {
-                        tx = content.Load<Texture2D>("bedroom/wolf" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("bedroom/wolf" + i));
                     }
                     for (int i = 1; i < 11; i++)
                     {
-                        tx = content.Load<Texture2D>("open_computer/open_computer" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("open_computer/open_computer" + i));
                     }
                     for (int i = 1; i < 11; i++)
                     {
-                        tx = content.Load<Texture2D>("getup/getup" + i);
-                        all_level_textures.Add(tx);
+                        all_level_textures.Add(content.Load<Texture2D>("getup/getup" + i));
                     }
                     break;
                 case 2:
                     // The single frame loaded first lands at index 0, ahead of the 9 fangs frames
                     // at indices 1 to 9.
-                    tx = content.Load<Texture2D>("open_computer/open_computer10");
-                    all_level_textures.Add(tx);
-                    s = content.Load<SoundEffect>("scare");
-                    sounds.Add(s);
+                    all_level_textures.Add(content.Load<Texture2D>("open_computer/open_computer10"));
+                    sounds.Add(content.Load<SoundEffect>("scare"));
                     for (int i = 1; i < 10; i++)
                     {
-                        tx = content.Load<Texture2D>("fangs/fangs" + i);
-                        all_level_textures.Add(tx );
+                        all_level_textures.Add(content.Load<Texture2D>("fangs/fangs" + i));
                     }
                     break;
                 case 3:
-                    s = content.Load<SoundEffect>("surprise");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("give_it");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("roar");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("surprise"));
+                    sounds.Add(content.Load<SoundEffect>("give_it"));
+                    sounds.Add(content.Load<SoundEffect>("roar"));
                     // Scene 3 has no song, so songs stays empty after the Clear above. Textures
                     // total 25 + 12 + 18 + 12 + 21 + 15 = 103.
                     for (int i = 1; i < 26; i++)
@@ -217,10 +182,8 @@ namespace ReallyScary3
                 case 4:
                     // The same asset is loaded twice; the second Load returns the cached instance,
                     // so sounds holds two entries at indices 0 and 1.
-                    s = content.Load<SoundEffect>("chop4");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("chop4");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("chop4"));
+                    sounds.Add(content.Load<SoundEffect>("chop4"));
                     // Scene 4 totals 5 + 10 + 35 + 11 = 61 textures.
                     for (int i = 1; i < 6; i++)
                     {
@@ -240,18 +203,12 @@ namespace ReallyScary3
                     }
                     break;
                 case 5:
-                    s = content.Load<SoundEffect>("horseyell");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("chop4");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("killwolf");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("doorshut");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("grunt");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("stopaxe");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("horseyell"));
+                    sounds.Add(content.Load<SoundEffect>("chop4"));
+                    sounds.Add(content.Load<SoundEffect>("killwolf"));
+                    sounds.Add(content.Load<SoundEffect>("doorshut"));
+                    sounds.Add(content.Load<SoundEffect>("grunt"));
+                    sounds.Add(content.Load<SoundEffect>("stopaxe"));
                     for (int i = 1; i < 27; i++)
                     {
                         all_level_textures.Add(content.Load<Texture2D>("wolfdoor/wolfdoor" + i));
@@ -306,12 +263,9 @@ namespace ReallyScary3
                     }
                     break;
                 case 6:
-                    s = content.Load<SoundEffect>("doorshut");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("roar");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("giggle");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("doorshut"));
+                    sounds.Add(content.Load<SoundEffect>("roar"));
+                    sounds.Add(content.Load<SoundEffect>("giggle"));
                     
 
                     // Scene 6 totals 10 + 11 + 27 + 20 + 5 + 7 + 21 = 101 textures.
@@ -345,10 +299,8 @@ namespace ReallyScary3
                     }
                     break;
                 case 7:
-                    s = content.Load<SoundEffect>("roar");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("siren");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("roar"));
+                    sounds.Add(content.Load<SoundEffect>("siren"));
                     // Scene 7 totals 6 + 6 + 11 + 10 + 8 + 18 = 59 textures.
                     for (int i = 1; i < 7; i++)
                     {
@@ -378,14 +330,10 @@ namespace ReallyScary3
                     }
                     break;
                 case 8:
-                    s = content.Load<SoundEffect>("horseyell");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("reflexes");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("writedown");
-                    sounds.Add(s);
-                    s = content.Load<SoundEffect>("monitor");
-                    sounds.Add(s);
+                    sounds.Add(content.Load<SoundEffect>("horseyell"));
+                    sounds.Add(content.Load<SoundEffect>("reflexes"));
+                    sounds.Add(content.Load<SoundEffect>("writedown"));
+                    sounds.Add(content.Load<SoundEffect>("monitor"));
                     // Frames final1 to final54, 54 textures in total for scene 8.
                     for (int i = 1; i < 55; i++)
                     {
