@@ -3303,10 +3303,10 @@ namespace ReallyScary3
                     }
                     // load_timer wraps at 72, so (t - t % 8) / 8 gives frames 0..8, eight draws
                     // each. For example, load_timer 17 gives frame 2.
-                    int adjustment = (load_timer - (load_timer % 8)) / 8;
+                    int teddy_frame = (load_timer - (load_timer % 8)) / 8;
                     if (_loadteddy.LoadingDone == true)
                     {
-                        spriteBatch.Draw(_loadteddy.ted[adjustment], new Rectangle(300, 200, 200, 140), Color.White);
+                        spriteBatch.Draw(_loadteddy.ted[teddy_frame], new Rectangle(300, 200, 200, 140), Color.White);
                     }
                     spriteBatch.DrawString(font2, "Loading...", new Vector2(250, 100), Color.OrangeRed);
                 }
@@ -4070,23 +4070,23 @@ namespace ReallyScary3
                         {
                             // win_time is whole seconds shown as minutes:seconds. For example, 125
                             // gives "02:05". Minutes are capped at 99.
-                            int time1 = win_time % 60;
-                            int time2 = (win_time - (win_time % 60)) / 60;
-                            if (time2 > 99)
+                            int seconds = win_time % 60;
+                            int minutes = (win_time - (win_time % 60)) / 60;
+                            if (minutes > 99)
                             {
-                                time2 = 99;
+                                minutes = 99;
                             }
-                            string time1a = time1.ToString();
-                            if (time1 < 10)
+                            string seconds_text = seconds.ToString();
+                            if (seconds < 10)
                             {
-                                time1a = "0" + time1.ToString();
+                                seconds_text = "0" + seconds.ToString();
                             }
-                            string time2a = time2.ToString();
-                            if (time2 < 10)
+                            string minutes_text = minutes.ToString();
+                            if (minutes < 10)
                             {
-                                time2a = "0" + time2.ToString();
+                                minutes_text = "0" + minutes.ToString();
                             }
-                            spriteBatch.DrawString(font, "Time: " + time2a + ":" + time1a, new Vector2(270, 100), Color.White);
+                            spriteBatch.DrawString(font, "Time: " + minutes_text + ":" + seconds_text, new Vector2(270, 100), Color.White);
                             // Ratings by total seconds: above 599 is F-, 550..599 F, 510..549 D,
                             // 460..509 C, 410..459 B, and 409 or less A.
                             if (win_time > 599)
